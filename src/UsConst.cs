@@ -139,7 +139,7 @@ namespace Us.Core.FrameWork
         {
             get
             { 
-                return KRS_Common.HTML_Add;
+                return KRS_Common.HTML_Save;
             }
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace Us.Core.FrameWork
         {
             get
             { 
-                return KRS_Common.HTML_Export;
+                return KRS_Common.HTML_Error;
             }
         }
         /// <summary>

@@ -18,6 +18,18 @@ namespace Us.Core.FrameWork.Utils.Tests
         }
 
         [Fact]
+        public void SaveAndErrorTextsAreTheirOwn()
+        {
+            CultureInfo.CurrentUICulture = new CultureInfo("zh-CN");
+            Assert.Equal("保存", UsConst.sHTMLSavestr);
+            Assert.Equal("错误", UsConst.sHTMLErrorstr);
+
+            CultureInfo.CurrentUICulture = new CultureInfo("en-US");
+            Assert.Equal("Save", UsConst.sHTMLSavestr);
+            Assert.Equal("Error", UsConst.sHTMLErrorstr);
+        }
+
+        [Fact]
         public void ErrorMsgFormatsTheCodeAndItsMessage()
         {
             CultureInfo.CurrentUICulture = new CultureInfo("en-US");

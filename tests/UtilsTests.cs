@@ -41,6 +41,14 @@ namespace Us.Core.FrameWork.Utils.Tests
             Assert.Equal(2048, cnf.uploadsize);
             Assert.Null(cnf.uploadsizecn);
         }
+
+        [Fact]
+        public void UploadDefaultTypesMatchEveryExtensionWithItsDot()
+        {
+            string[] types = Us_Core_Upload_Set.CheckNULL(null).uploadtype.Split(',');
+            Assert.Contains(".avi", types);
+            Assert.All(types, t => Assert.StartsWith(".", t));
+        }
     }
 
     public class TreeAndLanguageTests
@@ -65,6 +73,13 @@ namespace Us.Core.FrameWork.Utils.Tests
             Us_LocalizationOptions options = new Us_LocalizationOptions();
             Assert.Equal(new[] { "zh-CN", "en-US", "zh-HK" }, options.SupportedCultures);
             Assert.Equal("zh-CN", options.DefaultCulture);
+        }
+
+        [Fact]
+        public void LocalizationOptionsMarkOnlyTheDefaultCultureAsUsed()
+        {
+            Us_LocalizationOptions options = new Us_LocalizationOptions();
+            Assert.Equal(new[] { 1, 0, 0 }, options.items.Select(i => i.used));
         }
     }
 

@@ -558,10 +558,9 @@ namespace Us.Core.FrameWork.Utils
             if (cnf == null)
                 cnf = new Us_Core_Upload_Set();
 
-            // Comma-separated extensions, most of them with a leading dot. Checks against this
-            // list depend on how the upload code splits and compares it.
+            // Comma-separated extensions, each with its leading dot.
             if (string.IsNullOrEmpty(cnf.uploadtype))
-                cnf.uploadtype = ".gif,.jpg,.jpeg,.bmp,.png,.xls,.xlsx,.doc,.docx,.ppt,.pptx,.rar,.zip,.bak,.txt,avi,.bak,.cab,.dll,.doc,.docx,.dw,.jpg,.m3u,.mid,.mp3,.mp4,.mpen,.mpg,.pdf,.png,.ppt,.pptx,.ps,.rar,.gif,.txt,.wav,.wma,.xls,.xlsx,.zip,.mmm,.gz";
+                cnf.uploadtype = ".gif,.jpg,.jpeg,.bmp,.png,.xls,.xlsx,.doc,.docx,.ppt,.pptx,.rar,.zip,.bak,.txt,.avi,.bak,.cab,.dll,.doc,.docx,.dw,.jpg,.m3u,.mid,.mp3,.mp4,.mpen,.mpg,.pdf,.png,.ppt,.pptx,.ps,.rar,.gif,.txt,.wav,.wma,.xls,.xlsx,.zip,.mmm,.gz";
 
             // Only 0 counts as unset. A negative size passes through unchanged.
             if (cnf.uploadsize == 0)
@@ -764,8 +763,7 @@ namespace Us.Core.FrameWork.Utils
 
 
         /// <summary>
-        /// Every built-in item starts with used = 0, so nothing is marked as in use at
-        /// construction.
+        /// The built-in item whose key equals DefaultCulture is marked used = 1; the others stay 0.
         /// </summary>
         public Us_LocalizationOptions()
         {
@@ -782,6 +780,8 @@ namespace Us.Core.FrameWork.Utils
             for (int i = 0; i < items.Count; i += 1)
             {
                 array[i] = items[i].key;
+                if (items[i].key == DefaultCulture)
+                    items[i].used = 1;
             }
 
             SupportedCultures = array;
