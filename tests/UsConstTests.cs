@@ -11,20 +11,12 @@ namespace Us.Core.FrameWork.Utils.Tests
             CultureInfo.CurrentUICulture = new CultureInfo("zh-CN");
             Assert.Equal("新增", UsConst.sHTMLAddstr);
             Assert.Equal("保存成功", UsConst.sHTMLSaveSuccessstr);
-
-            CultureInfo.CurrentUICulture = new CultureInfo("en-US");
-            Assert.Equal("Add", UsConst.sHTMLAddstr);
-            Assert.Equal("Saved successfully", UsConst.sHTMLSaveSuccessstr);
-        }
-
-        [Fact]
-        public void SaveAndErrorTextsAreTheirOwn()
-        {
-            CultureInfo.CurrentUICulture = new CultureInfo("zh-CN");
             Assert.Equal("保存", UsConst.sHTMLSavestr);
             Assert.Equal("错误", UsConst.sHTMLErrorstr);
 
             CultureInfo.CurrentUICulture = new CultureInfo("en-US");
+            Assert.Equal("Add", UsConst.sHTMLAddstr);
+            Assert.Equal("Saved successfully", UsConst.sHTMLSaveSuccessstr);
             Assert.Equal("Save", UsConst.sHTMLSavestr);
             Assert.Equal("Error", UsConst.sHTMLErrorstr);
         }
