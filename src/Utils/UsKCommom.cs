@@ -40,9 +40,8 @@ namespace Us.Core.FrameWork.Utils
                     break;
             }
             // Formats the numeric code and the message into the shared template, for example code
-            // 2 with its text.
-            string sreturn = string.Format(KRF_Utils.Utils_ErrorCodeMessage, ((int)t).ToString(), mmsg);
-            return sreturn;
+            // 403 with its text.
+            return string.Format(KRF_Utils.Utils_ErrorCodeMessage, ((int)t).ToString(), mmsg);
         }
 
 

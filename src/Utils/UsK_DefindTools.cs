@@ -774,17 +774,15 @@ namespace Us.Core.FrameWork.Utils
 
 
             //3、生成基本数组；Set DefaultCulture used!=0
-            string[] array = new string[items.Count];
+            SupportedCultures = new string[items.Count];
             // Copies the keys in list order: SupportedCultures becomes {"zh-CN", "en-US",
             // "zh-HK"}.
             for (int i = 0; i < items.Count; i += 1)
             {
-                array[i] = items[i].key;
+                SupportedCultures[i] = items[i].key;
                 if (items[i].key == DefaultCulture)
                     items[i].used = 1;
             }
-
-            SupportedCultures = array;
         }
     }
 
