@@ -1,10 +1,6 @@
 using System.Data.Common;
 using Us.Core.FrameWork.Resources;
 using Us.Standard.UsTools.Resources;
-/*
-
- 文件夹根目录：us/Us.Core.FrameWork.Utils/DBInterface.cs
- */
 namespace Us.Core.FrameWork.Utils
 {
     /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Us.Core.FrameWork.Resources;
 
 
-/*5、扩展工具：
+/*扩展工具：
 1.发送邮箱
 2.发送短信
 3.订单查询
@@ -773,7 +773,7 @@ namespace Us.Core.FrameWork.Utils
             items.Add(new Us_LocalizationOptions_Item() { key = "zh-HK", name = "繁体中文", used = 0 });
 
 
-            //3、生成基本数组；Set DefaultCulture used!=0
+            //生成基本数组；Set DefaultCulture used!=0
             SupportedCultures = new string[items.Count];
             // Copies the keys in list order: SupportedCultures becomes {"zh-CN", "en-US",
             // "zh-HK"}.

@@ -4,8 +4,6 @@ using Us.Core.FrameWork.Resources;
 
 
 
-/*k_interface文件说明，源程序路径us/Us.Core.FrameWork.Utils/C_Tools/UsC_InterfaceTool.cs
-*/
 namespace Us.Core.FrameWork.Utils
 {
     /// <summary>
