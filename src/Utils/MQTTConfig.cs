@@ -180,7 +180,7 @@ namespace Us.Core.FrameWork.Utils
         }
     }
     /// <summary>
-    /// mtqq基础
+    /// MQTT基础
     /// </summary>
     public class MQTTBasic
     {
